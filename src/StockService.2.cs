@@ -1,0 +1,502 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/PellaTorService.BusinessClasses")]
+[System.SerializableAttribute()]
+public class WebOrder {
+    
+    private long customerIdField;
+    
+    private bool customerIdSpecifiedField;
+    
+    private string customerNameField;
+    
+    private string deliveryAddressField;
+    
+    private int directionField;
+    
+    private bool directionSpecifiedField;
+    
+    private decimal discountAmountField;
+    
+    private bool discountAmountSpecifiedField;
+    
+    private long eanField4;
+    
+    private bool eanSpecifiedField3;
+    
+    private System.DateTime lastPickupDateField;
+    
+    private bool lastPickupDateSpecifiedField;
+    
+    private System.DateTime orderDateField;
+    
+    private bool orderDateSpecifiedField;
+    
+    private string orderReferenceIdField;
+    
+    private int qtyField1;
+    
+    private bool qtySpecifiedField1;
+    
+    private int qtyDeliveredField;
+    
+    private bool qtyDeliveredSpecifiedField;
+    
+    private int reservedField;
+    
+    private bool reservedSpecifiedField;
+    
+    private decimal salespriceField;
+    
+    private bool salespriceSpecifiedField;
+    
+    private int shopIdField;
+    
+    private bool shopIdSpecifiedField;
+    
+    private int statusField;
+    
+    private bool statusSpecifiedField;
+    
+    public long CustomerId {
+        get {
+            return this.customerIdField;
+        }
+        set {
+            this.customerIdField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool CustomerIdSpecified {
+        get {
+            return this.customerIdSpecifiedField;
+        }
+        set {
+            this.customerIdSpecifiedField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public string CustomerName {
+        get {
+            return this.customerNameField;
+        }
+        set {
+            this.customerNameField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public string DeliveryAddress {
+        get {
+            return this.deliveryAddressField;
+        }
+        set {
+            this.deliveryAddressField = value;
+        }
+    }
+    
+    public int Direction {
+        get {
+            return this.directionField;
+        }
+        set {
+            this.directionField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool DirectionSpecified {
+        get {
+            return this.directionSpecifiedField;
+        }
+        set {
+            this.directionSpecifiedField = value;
+        }
+    }
+    
+    public decimal DiscountAmount {
+        get {
+            return this.discountAmountField;
+        }
+        set {
+            this.discountAmountField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool DiscountAmountSpecified {
+        get {
+            return this.discountAmountSpecifiedField;
+        }
+        set {
+            this.discountAmountSpecifiedField = value;
+        }
+    }
+    
+    public long Ean {
+        get {
+            return this.eanField4;
+        }
+        set {
+            this.eanField4 = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool EanSpecified {
+        get {
+            return this.eanSpecifiedField3;
+        }
+        set {
+            this.eanSpecifiedField3 = value;
+        }
+    }
+    
+    public System.DateTime LastPickupDate {
+        get {
+            return this.lastPickupDateField;
+        }
+        set {
+            this.lastPickupDateField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool LastPickupDateSpecified {
+        get {
+            return this.lastPickupDateSpecifiedField;
+        }
+        set {
+            this.lastPickupDateSpecifiedField = value;
+        }
+    }
+    
+    public System.DateTime OrderDate {
+        get {
+            return this.orderDateField;
+        }
+        set {
+            this.orderDateField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool OrderDateSpecified {
+        get {
+            return this.orderDateSpecifiedField;
+        }
+        set {
+            this.orderDateSpecifiedField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public string OrderReferenceId {
+        get {
+            return this.orderReferenceIdField;
+        }
+        set {
+            this.orderReferenceIdField = value;
+        }
+    }
+    
+    public int Qty {
+        get {
+            return this.qtyField1;
+        }
+        set {
+            this.qtyField1 = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool QtySpecified {
+        get {
+            return this.qtySpecifiedField1;
+        }
+        set {
+            this.qtySpecifiedField1 = value;
+        }
+    }
+    
+    public int QtyDelivered {
+        get {
+            return this.qtyDeliveredField;
+        }
+        set {
+            this.qtyDeliveredField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool QtyDeliveredSpecified {
+        get {
+            return this.qtyDeliveredSpecifiedField;
+        }
+        set {
+            this.qtyDeliveredSpecifiedField = value;
+        }
+    }
+    
+    public int Reserved {
+        get {
+            return this.reservedField;
+        }
+        set {
+            this.reservedField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool ReservedSpecified {
+        get {
+            return this.reservedSpecifiedField;
+        }
+        set {
+            this.reservedSpecifiedField = value;
+        }
+    }
+    
+    public decimal Salesprice {
+        get {
+            return this.salespriceField;
+        }
+        set {
+            this.salespriceField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool SalespriceSpecified {
+        get {
+            return this.salespriceSpecifiedField;
+        }
+        set {
+            this.salespriceSpecifiedField = value;
+        }
+    }
+    
+    public int ShopId {
+        get {
+            return this.shopIdField;
+        }
+        set {
+            this.shopIdField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool ShopIdSpecified {
+        get {
+            return this.shopIdSpecifiedField;
+        }
+        set {
+            this.shopIdSpecifiedField = value;
+        }
+    }
+    
+    public int Status {
+        get {
+            return this.statusField;
+        }
+        set {
+            this.statusField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool StatusSpecified {
+        get {
+            return this.statusSpecifiedField;
+        }
+        set {
+            this.statusSpecifiedField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/PellaTorService")]
+[System.SerializableAttribute()]
+public class ResponseMessage {
+    
+    private string messageField1;
+    
+    private int stateField1;
+    
+    private bool stateSpecifiedField1;
+    
+    private System.DateTime timeOfActionField;
+    
+    private bool timeOfActionSpecifiedField;
+    
+    private object userValueField;
+    
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public string Message {
+        get {
+            return this.messageField1;
+        }
+        set {
+            this.messageField1 = value;
+        }
+    }
+    
+    public int State {
+        get {
+            return this.stateField1;
+        }
+        set {
+            this.stateField1 = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool StateSpecified {
+        get {
+            return this.stateSpecifiedField1;
+        }
+        set {
+            this.stateSpecifiedField1 = value;
+        }
+    }
+    
+    public System.DateTime TimeOfAction {
+        get {
+            return this.timeOfActionField;
+        }
+        set {
+            this.timeOfActionField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public virtual bool TimeOfActionSpecified {
+        get {
+            return this.timeOfActionSpecifiedField;
+        }
+        set {
+            this.timeOfActionSpecifiedField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public object UserValue {
+        get {
+            return this.userValueField;
+        }
+        set {
+            this.userValueField = value;
+        }
+    }
+}
+
+public delegate void ArticleAveragePriceCompletedEventHandler(object sender, ArticleAveragePriceCompletedEventArgs args);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/PellaTorService")]
+[System.SerializableAttribute()]
+public enum ArticleGroupType {
+    
+    Supplier,
+    
+    Itemgroup,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
+[System.Xml.Serialization.XmlTypeAttribute("ArticleResponse.Status", Namespace="http://schemas.datacontract.org/2004/07/PellaTorService")]
+[System.SerializableAttribute()]
+public enum ArticleResponseStatus {
+    
+    ERROR,
+    
+    OK,
+}
+
+public delegate void DeleteImagesCompletedEventHandler(object sender, DeleteImagesCompletedEventArgs args);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
+[System.Xml.Serialization.XmlTypeAttribute("DeliveryNote.NoteState", Namespace="http://schemas.datacontract.org/2004/07/PellaTorService")]
+[System.SerializableAttribute()]
+public enum DeliveryNoteNoteState {
+    
+    Open,
+    
+    Closed,
+    
+    Hidden,
+}
+
+public delegate void GetArticleInformationAsObjectsCompletedEventHandler(object sender, GetArticleInformationAsObjectsCompletedEventArgs args);
+
+public delegate void GetArticleInformationCompletedEventHandler(object sender, GetArticleInformationCompletedEventArgs args);
+
+public delegate void GetBookedLinesOnDeliverynoteCompletedEventHandler(object sender, GetBookedLinesOnDeliverynoteCompletedEventArgs args);
+
+public delegate void GetClerkAndShopInfoCompletedEventHandler(object sender, GetClerkAndShopInfoCompletedEventArgs args);
+
+public delegate void GetFirstMachineNumberCompletedEventHandler(object sender, GetFirstMachineNumberCompletedEventArgs args);
+
+public delegate void GetImageCompletedEventHandler(object sender, GetImageCompletedEventArgs args);
+
+public delegate void GetItemgroupsCompletedEventHandler(object sender, GetItemgroupsCompletedEventArgs args);
+
+public delegate void GetLastItemGroupIncludedInSaleCompletedEventHandler(object sender, GetLastItemGroupIncludedInSaleCompletedEventArgs args);
+
+public delegate void GetSuppliersCompletedEventHandler(object sender, GetSuppliersCompletedEventArgs args);
+
+public delegate void GetWebshopArticlesCompletedEventHandler(object sender, GetWebshopArticlesCompletedEventArgs args);
+
+public delegate void GetWebshopArticlesFilterByShopIdCompletedEventHandler(object sender, GetWebshopArticlesFilterByShopIdCompletedEventArgs args);
+
+public delegate void GetWebshopArticlesSinceEdbNumberCompletedEventHandler(object sender, GetWebshopArticlesSinceEdbNumberCompletedEventArgs args);
+
+public delegate void ImportDeliveryNoteHistoryCompletedEventHandler(object sender, ImportDeliveryNoteHistoryCompletedEventArgs args);
+
+public delegate void MakeDeliveryNoteCompletedEventHandler(object sender, MakeDeliveryNoteCompletedEventArgs args);
+
+public delegate void MakeDeliveryNote_BulkCompletedEventHandler(object sender, MakeDeliveryNote_BulkCompletedEventArgs args);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
+[System.Xml.Serialization.XmlTypeAttribute("POSInformation.InformationType", Namespace="http://schemas.datacontract.org/2004/07/PellaTorService")]
+[System.SerializableAttribute()]
+public enum POSInformationInformationType {
+    
+    Clerk,
+    
+    Shops,
+}
+
+public delegate void PriceChangeCompletedEventHandler(object sender, PriceChangeCompletedEventArgs args);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/PellaTorService")]
+[System.SerializableAttribute()]
+public enum PriceChangeType {
+    
+    ChangeSalesPrice,
+    
+    ChangeCostPrice,
+    
+    ChangeCostAndSalePrice,
+}
+
+public delegate void SaveWebshopOrderCompletedEventHandler(object sender, SaveWebshopOrderCompletedEventArgs args);
+
+public delegate void StockCountByParameterCompletedEventHandler(object sender, StockCountByParameterCompletedEventArgs args);
+
+public delegate void StockCountCompletedEventHandler(object sender, StockCountCompletedEventArgs args);
+
+public delegate void StockCountInShopsCompletedEventHandler(object sender, StockCountInShopsCompletedEventArgs args);
+
+public delegate void StockCountSingleEanCompletedEventHandler(object sender, StockCountSingleEanCompletedEventArgs args);
+
+public delegate void ValidateArticleFileCompletedEventHandler(object sender, ValidateArticleFileCompletedEventArgs args);

@@ -1352,4 +1352,8 @@ public class StockService : System.Web.Services.Protocols.SoapHttpClientProtocol
             this.SaveWebshopOrderCompleted(this, new SaveWebshopOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
+    
+    public new void CancelAsync(object userState) {
+        base.CancelAsync(userState);
+    }
 }

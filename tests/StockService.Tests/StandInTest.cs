@@ -16,14 +16,15 @@ public abstract class StandInTest : IDisposable
 
     protected readonly string ImageFolder;
 
+    private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+
     private readonly SoapHost host;
 
     protected StandInTest()
     {
-        string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-        this.ImageFolder = Path.Combine(folder, "images");
+        this.ImageFolder = Path.Combine(this.folder, "images");
         Directory.CreateDirectory(this.ImageFolder);
-        string dataFile = Path.Combine(folder, "standin.xml");
+        string dataFile = Path.Combine(this.folder, "standin.xml");
         File.WriteAllText(dataFile,
             "<StandIn Psk='" + Psk + "'>" +
             "<Client Id='1' Name='North' Group='10' FirstMachineNumber='100' LastItemGroupIncludedInSale='90'><Clerk Id='7' Name='Anna' /></Client>" +
@@ -38,6 +39,7 @@ public abstract class StandInTest : IDisposable
     public void Dispose()
     {
         this.host.Stop();
+        Directory.Delete(this.folder, true);
     }
 
     protected static int FreePort()

@@ -1,7 +1,8 @@
 // A stand-in for the stock service, which can't be had here, written from the calls that the
 // StockService proxy makes. It answers the proxy's SOAP 1.1 requests on a loopback address, with
 // the clients of its data file and with articles, stock, notes and orders held in memory. The
-// wire format is read off the proxy's own methods and their Xml attributes.
+// wire format is read off the proxy's own methods and their Xml attributes. It has no conversion
+// lists, so ValidateArticleFile reads levConvertList and grpConvertList but applies neither.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,7 +1,6 @@
 // Part of the stock service stand-in (see Program.cs): its operations, one method for each of
 // StockService's, with the same name and parameters. A client is one shop, and the clients of one
-// Group are a chain. ValidateArticleFile reads levConvertList and grpConvertList but applies
-// neither: the stand-in has no conversion lists.
+// Group are a chain.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

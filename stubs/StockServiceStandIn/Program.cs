@@ -124,7 +124,15 @@ public class SoapHost
         writer.Flush();
         context.Response.ContentType = "text/xml; charset=utf-8";
         context.Response.ContentLength64 = body.Length;
-        context.Response.OutputStream.Write(body.ToArray(), 0, (int)body.Length);
-        context.Response.Close();
+        try
+        {
+            context.Response.OutputStream.Write(body.ToArray(), 0, (int)body.Length);
+            context.Response.Close();
+        }
+        catch (Exception gone) when (gone is IOException || gone is HttpListenerException)
+        {
+            // The client left before its answer was written: drop this answer and serve on.
+            context.Response.Abort();
+        }
     }
 }

@@ -31,7 +31,7 @@ public class StandInService
             LastItemGroupIncludedInSale = (int)client.Attribute("LastItemGroupIncludedInSale"),
             Clerks = client.Elements("Clerk").Select(clerk => Information((int)clerk.Attribute("Id"), (string)clerk.Attribute("Name"), POSInformationInformationType.Clerk)).ToList(),
         }).ToList();
-        this.imageFolder = imageFolder;
+        this.imageFolder = Path.GetFullPath(imageFolder).TrimEnd(Path.DirectorySeparatorChar);
     }
 
     public string Psk { get; private set; }
@@ -261,8 +261,8 @@ public class StandInService
 
     public byte[] GetImage(string koncern, string name, string psk)
     {
-        string file = Path.Combine(this.imageFolder, koncern, name);
-        if (!File.Exists(file))
+        string file = Path.GetFullPath(Path.Combine(this.imageFolder, koncern, name));
+        if (!file.StartsWith(this.imageFolder + Path.DirectorySeparatorChar, StringComparison.Ordinal) || !File.Exists(file))
         {
             throw new FileNotFoundException("No image " + name + " for koncern " + koncern + ".");
         }
@@ -271,8 +271,8 @@ public class StandInService
 
     public string DeleteImages(string koncern, string name, string psk)
     {
-        string folder = Path.Combine(this.imageFolder, koncern);
-        string[] files = Directory.Exists(folder) ? Directory.GetFiles(folder).Where(file => Path.GetFileName(file).StartsWith(name, StringComparison.Ordinal)).ToArray() : new string[0];
+        string folder = Path.GetFullPath(Path.Combine(this.imageFolder, koncern));
+        string[] files = folder.StartsWith(this.imageFolder + Path.DirectorySeparatorChar, StringComparison.Ordinal) && Directory.Exists(folder) ? Directory.GetFiles(folder).Where(file => Path.GetFileNameWithoutExtension(file) == name || Path.GetFileName(file).StartsWith(name + "_", StringComparison.Ordinal)).ToArray() : new string[0];
         foreach (string file in files)
         {
             File.Delete(file);

@@ -1,5 +1,10 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Web.Services.Protocols;
 using Xunit;
 
@@ -101,16 +106,49 @@ public class InformationTests : StandInTest
     }
 
     [Fact]
-    public void DeleteImagesDeletesTheFilesWhoseNamesStartWithName()
+    public void GetImageLeavesTheServiceAnsweringWhenAClientDropsTheReply()
+    {
+        Directory.CreateDirectory(Path.Combine(this.ImageFolder, "10"));
+        File.WriteAllBytes(Path.Combine(this.ImageFolder, "10", "111.jpg"), new byte[16 << 20]);
+        int port = FreePort();
+        using (Process standIn = Process.Start(new ProcessStartInfo("mono", string.Join(" ", new Uri(typeof(SoapHost).Assembly.CodeBase).LocalPath, port, this.DataFile, this.ImageFolder)) { UseShellExecute = false, RedirectStandardOutput = true }))
+        {
+            try
+            {
+                standIn.StandardOutput.ReadLine();
+                byte[] call = Encoding.UTF8.GetBytes("<Envelope xmlns='http://schemas.xmlsoap.org/soap/envelope/'><Body><GetImage xmlns='http://tempuri.org/'><koncern>10</koncern><name>111.jpg</name><psk>" + Psk + "</psk></GetImage></Body></Envelope>");
+                byte[] head = Encoding.ASCII.GetBytes("POST /StockService.svc/ HTTP/1.1\r\nHost: 127.0.0.1\r\nSOAPAction: http://tempuri.org/IStockService/GetImage\r\nContent-Length: " + call.Length + "\r\n\r\n");
+                using (TcpClient client = new TcpClient("127.0.0.1", port))
+                {
+                    client.GetStream().Write(head.Concat(call).ToArray(), 0, head.Length + call.Length);
+                    client.GetStream().ReadByte();
+                }
+                Thread.Sleep(1000);
+                this.Service.Url = "http://127.0.0.1:" + port + "/StockService.svc/";
+
+                Assert.Equal(100, this.Service.GetFirstMachineNumber(1, Psk));
+            }
+            finally
+            {
+                if (!standIn.HasExited)
+                {
+                    standIn.Kill();
+                }
+            }
+        }
+    }
+
+    [Fact]
+    public void DeleteImagesDeletesTheImagesOfThatNameOnly()
     {
         string folder = Path.Combine(this.ImageFolder, "10");
         Directory.CreateDirectory(folder);
-        foreach (string name in new[] { "111_1.jpg", "111_2.jpg", "222.jpg" })
+        foreach (string name in new[] { "111_1.jpg", "111_2.jpg", "1110.jpg", "222.jpg" })
         {
             File.WriteAllBytes(Path.Combine(folder, name), new byte[] { 1 });
         }
 
         Assert.Contains("2", this.Service.DeleteImages("10", "111", Psk));
-        Assert.Equal(new[] { "222.jpg" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+        Assert.Equal(new[] { "1110.jpg", "222.jpg" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name));
     }
 }

@@ -16,6 +16,8 @@ public abstract class StandInTest : IDisposable
 
     protected readonly string ImageFolder;
 
+    protected readonly string DataFile;
+
     private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
     private readonly SoapHost host;
@@ -24,15 +26,15 @@ public abstract class StandInTest : IDisposable
     {
         this.ImageFolder = Path.Combine(this.folder, "images");
         Directory.CreateDirectory(this.ImageFolder);
-        string dataFile = Path.Combine(this.folder, "standin.xml");
-        File.WriteAllText(dataFile,
+        this.DataFile = Path.Combine(this.folder, "standin.xml");
+        File.WriteAllText(this.DataFile,
             "<StandIn Psk='" + Psk + "'>" +
             "<Client Id='1' Name='North' Group='10' FirstMachineNumber='100' LastItemGroupIncludedInSale='90'><Clerk Id='7' Name='Anna' /></Client>" +
             "<Client Id='2' Name='Harbour' Group='10' FirstMachineNumber='200' LastItemGroupIncludedInSale='80' />" +
             "<Client Id='3' Name='Old Town' Group='20' FirstMachineNumber='300' LastItemGroupIncludedInSale='70' />" +
             "</StandIn>");
         string address = "http://127.0.0.1:" + FreePort() + "/StockService.svc/";
-        this.host = new SoapHost(new StandInService(dataFile, this.ImageFolder), address);
+        this.host = new SoapHost(new StandInService(this.DataFile, this.ImageFolder), address);
         this.Service.Url = address;
     }
 

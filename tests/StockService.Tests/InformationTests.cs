@@ -110,6 +110,7 @@ public class InformationTests : StandInTest
     {
         Directory.CreateDirectory(Path.Combine(this.ImageFolder, "10"));
         File.WriteAllBytes(Path.Combine(this.ImageFolder, "10", "111.jpg"), new byte[16 << 20]);
+        // The stand-in runs as a program of its own here, as the test host would outlive its crash.
         int port = FreePort();
         using (Process standIn = Process.Start(new ProcessStartInfo("mono", string.Join(" ", new Uri(typeof(SoapHost).Assembly.CodeBase).LocalPath, port, this.DataFile, this.ImageFolder)) { UseShellExecute = false, RedirectStandardOutput = true }))
         {
@@ -118,6 +119,7 @@ public class InformationTests : StandInTest
                 standIn.StandardOutput.ReadLine();
                 byte[] call = Encoding.UTF8.GetBytes("<Envelope xmlns='http://schemas.xmlsoap.org/soap/envelope/'><Body><GetImage xmlns='http://tempuri.org/'><koncern>10</koncern><name>111.jpg</name><psk>" + Psk + "</psk></GetImage></Body></Envelope>");
                 byte[] head = Encoding.ASCII.GetBytes("POST /StockService.svc/ HTTP/1.1\r\nHost: 127.0.0.1\r\nSOAPAction: http://tempuri.org/IStockService/GetImage\r\nContent-Length: " + call.Length + "\r\n\r\n");
+                // The client reads the start of the reply and leaves, as a cancelled download does.
                 using (TcpClient client = new TcpClient("127.0.0.1", port))
                 {
                     client.GetStream().Write(head.Concat(call).ToArray(), 0, head.Length + call.Length);

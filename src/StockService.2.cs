@@ -24,9 +24,9 @@ public class WebOrder {
     
     private bool discountAmountSpecifiedField;
     
-    private long eanField4;
+    private long eanField;
     
-    private bool eanSpecifiedField3;
+    private bool eanSpecifiedField;
     
     private System.DateTime lastPickupDateField;
     
@@ -38,9 +38,9 @@ public class WebOrder {
     
     private string orderReferenceIdField;
     
-    private int qtyField1;
+    private int qtyField;
     
-    private bool qtySpecifiedField1;
+    private bool qtySpecifiedField;
     
     private int qtyDeliveredField;
     
@@ -141,20 +141,20 @@ public class WebOrder {
     
     public long Ean {
         get {
-            return this.eanField4;
+            return this.eanField;
         }
         set {
-            this.eanField4 = value;
+            this.eanField = value;
         }
     }
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public virtual bool EanSpecified {
         get {
-            return this.eanSpecifiedField3;
+            return this.eanSpecifiedField;
         }
         set {
-            this.eanSpecifiedField3 = value;
+            this.eanSpecifiedField = value;
         }
     }
     
@@ -208,20 +208,20 @@ public class WebOrder {
     
     public int Qty {
         get {
-            return this.qtyField1;
+            return this.qtyField;
         }
         set {
-            this.qtyField1 = value;
+            this.qtyField = value;
         }
     }
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public virtual bool QtySpecified {
         get {
-            return this.qtySpecifiedField1;
+            return this.qtySpecifiedField;
         }
         set {
-            this.qtySpecifiedField1 = value;
+            this.qtySpecifiedField = value;
         }
     }
     
@@ -328,11 +328,11 @@ public class WebOrder {
 [System.SerializableAttribute()]
 public class ResponseMessage {
     
-    private string messageField1;
+    private string messageField;
     
-    private int stateField1;
+    private int stateField;
     
-    private bool stateSpecifiedField1;
+    private bool stateSpecifiedField;
     
     private System.DateTime timeOfActionField;
     
@@ -343,29 +343,29 @@ public class ResponseMessage {
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
     public string Message {
         get {
-            return this.messageField1;
+            return this.messageField;
         }
         set {
-            this.messageField1 = value;
+            this.messageField = value;
         }
     }
     
     public int State {
         get {
-            return this.stateField1;
+            return this.stateField;
         }
         set {
-            this.stateField1 = value;
+            this.stateField = value;
         }
     }
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public virtual bool StateSpecified {
         get {
-            return this.stateSpecifiedField1;
+            return this.stateSpecifiedField;
         }
         set {
-            this.stateSpecifiedField1 = value;
+            this.stateSpecifiedField = value;
         }
     }
     
